@@ -41,4 +41,19 @@ namespace Fly_Hesaplayıcı.My
 
         static object addedHandlerLockObject = new object();
     }
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
 }
