@@ -8,9 +8,6 @@ using Fly_Hesaplayıcı.My;
 using Fly_Hesaplayıcı.My.Resources;
 using Xunit;
 
-// Mono's Windows Forms runs one form-making test at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Fly_Hesaplayici.Tests
 {
     public class MyProjectTests
