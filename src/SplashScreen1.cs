@@ -93,17 +93,14 @@ namespace Fly_Hesaplayıcı
 				// Click is detached from the old PictureBox and attached to the new one, so
 				// replacing the control moves the handler instead of doubling it; a null value
 				// leaves no handler attached.
-				EventHandler handler = PictureBox1_Click;
-				PictureBox pictureBox = _PictureBox1;
-				if (pictureBox != null)
+				if (_PictureBox1 != null)
 				{
-					pictureBox.Click -= handler;
+					_PictureBox1.Click -= PictureBox1_Click;
 				}
 				_PictureBox1 = value;
-				pictureBox = _PictureBox1;
-				if (pictureBox != null)
+				if (_PictureBox1 != null)
 				{
-					pictureBox.Click += handler;
+					_PictureBox1.Click += PictureBox1_Click;
 				}
 			}
 		}
